@@ -1,4 +1,4 @@
-// A plain stand-in for the Windows-only Windows.UI.Xaml: only the members that are called.
+// A plain stand-in for Windows.UI.Xaml, which runs only on Windows.
 using System.Collections;
 
 namespace Windows.UI.Xaml
@@ -55,7 +55,7 @@ namespace Windows.UI.Xaml.Controls
   }
 
   /// <summary>
-  /// Picks an item's template; the base picks none.
+  /// Picks an item's template.
   /// </summary>
   public class DataTemplateSelector
   {
@@ -79,7 +79,7 @@ namespace Windows.UI.Xaml.Controls
   }
 
   /// <summary>
-  /// Makes and prepares the container of an item of ItemsSource.
+  /// Prepares a container for each item.
   /// </summary>
   public class GridView
   {

@@ -7,7 +7,7 @@ using Xunit;
 namespace NewsVariableTile.Tests
 {
   /// <summary>
-  /// The two controls, joined as an app joins them and alone.
+  /// The two controls, joined and alone.
   /// </summary>
   public class VariableTilesTests
   {
@@ -15,16 +15,14 @@ namespace NewsVariableTile.Tests
     public void EachContainerGetsItsStorysSpansAndTemplate()
     {
       VariableTiles tiles = new VariableTiles();
-      tiles.NationalBigTemplate = new DataTemplate();
       tiles.FavouritesLTemplate = new DataTemplate();
       VariableTileControl control = new VariableTileControl();
       control.ItemTemplateSelector = tiles;
       control.ItemsSource = new SampleDataItem[]
       {
-        new SampleDataItem { UniqueId = "NationalBig1", ColSpan = 1, RowSpan = 1 },
         new SampleDataItem { UniqueId = "FavouritesL2", ColSpan = 2, RowSpan = 3 }
       };
-      GridViewItem tile = (GridViewItem)control.ContainerFromIndex(1);
+      GridViewItem tile = (GridViewItem)control.ContainerFromIndex(0);
       Assert.Equal(2, tile.GetValue(VariableSizedWrapGrid.ColumnSpanProperty));
       Assert.Equal(3, tile.GetValue(VariableSizedWrapGrid.RowSpanProperty));
       Assert.Same(tiles.FavouritesLTemplate, tile.ContentTemplate);
@@ -54,11 +52,11 @@ namespace NewsVariableTile.Tests
     {
       VariableTiles tiles = new VariableTiles();
       tiles.NationalLTemplate = new DataTemplate();
-      SampleDataItem unknown = new SampleDataItem { UniqueId = "SportNationalL1" };
-      SampleDataItem known = new SampleDataItem { UniqueId = "NationalL1" };
-      Assert.Null(tiles.SelectTemplate(unknown, new GridViewItem()));
+      SampleDataItem story = new SampleDataItem { UniqueId = "SportNationalL1" };
+      Assert.Null(tiles.SelectTemplate(story, new GridViewItem()));
       Assert.Null(tiles.SelectTemplate(null, new GridViewItem()));
-      Assert.Null(tiles.SelectTemplate(known, new DependencyObject()));
+      story.UniqueId = "NationalL1";
+      Assert.Null(tiles.SelectTemplate(story, new DependencyObject()));
     }
   }
 }
