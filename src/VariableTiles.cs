@@ -1,4 +1,3 @@
-using System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using NewsVariableTile.Data;
@@ -8,7 +7,7 @@ namespace NewsVariableTile.VariableTemplate
   /// <summary>
   /// Picks a tile layout from the prefix of each story's UniqueId.
   /// </summary>
-  public class VariableTiles : Windows.UI.Xaml.Controls.DataTemplateSelector
+  public class VariableTiles : DataTemplateSelector
   {
     /// <summary>
     /// Each template is set from XAML; an unset template yields null for its stories.
